@@ -13,6 +13,119 @@ namespace FocusViewer.FocusDataSetTableAdapters
     public partial class CodeUpdatesTableAdapter : global::System.ComponentModel.Component
     {
         
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        /// <summary>
+        ///The 72 columns that Insert and Update write, in the order of their parameters, each
+        ///with its SqlDbType. Both commands and their parameters are built from this one list.
+        ///</summary>
+        private static readonly string[] _columns = new string[] {
+                "brfVersion Int", "TotalTime Float", "Added DateTime", "PROG Int", "Signals Int",
+                "code Image", "score Float", "TwkBitFlipCt Int", "unTestedScore Float",
+                "midEntryPointScore Float", "DisplayScore Float", "DisplayUnTestedScore Float",
+                "RunCt Int", "WinCt Int", "FailedReRunCt Int", "CutOffCt Int",
+                "NoChangeDetCt Int", "DegradeFloorCt Int", "KeepWithSmallDegCt Int",
+                "FailedMinTrdCtRuleCt Int", "Cutoffs0 Int", "Cutoffs1 Int", "Cutoffs2 Int",
+                "Cutoffs3 Int", "Cutoffs4 Int", "Cutoffs5 Int", "Cutoffs6 Int", "Cutoffs7 Int",
+                "Cutoffs8 Int", "Cutoffs9 Int", "Cutoffs10 Int", "TrdCtAvg Float",
+                "Trd0Ct Float", "Trd1Ct Float", "Trd2Ct Float", "Trd3Ct Float", "Trd4Ct Float",
+                "Trd5Ct Float", "Trd6Ct Float", "Trd7Ct Float", "MyScore0 Float",
+                "MyScore1 Float", "MyScore2 Float", "MyScore3 Float", "MyScore4 Float",
+                "MyScore5 Float", "MyScore6 Float", "MyScore7 Float", "MyScore8 Float",
+                "MyScore9 Float", "MyScore10 Float", "MyScore11 Float", "MyScore12 Float",
+                "MyScore13 Float", "MyScore14 Float", "MyScore15 Float", "MyScore16 Float",
+                "MyScore17 Float", "MyScore18 Float", "MyScore19 Float", "MyScore20 Float",
+                "MyScore21 Float", "MyScore22 Float", "MyScore23 Float", "MyScore24 Float",
+                "MyScore25 Float", "MyScore26 Float", "MyScore27 Float", "MyScore28 Float",
+                "MyScore29 Float", "MyScore30 Float", "MyScore31 Float"};
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter
+        {
+            get
+            {
+                if ((this._adapter == null))
+                {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::System.Data.SqlClient.SqlConnection Connection
+        {
+            get
+            {
+                if ((this._connection == null))
+                {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set
+            {
+                this._connection = value;
+                this.Adapter.InsertCommand.Connection = value;
+                this.Adapter.UpdateCommand.Connection = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter()
+        {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            global::System.Data.SqlClient.SqlParameterCollection insertParameters = this._adapter.InsertCommand.Parameters;
+            global::System.Data.SqlClient.SqlParameterCollection updateParameters = this._adapter.UpdateCommand.Parameters;
+            global::System.Collections.Generic.List<global::System.Data.SqlClient.SqlParameter> originals = new global::System.Collections.Generic.List<global::System.Data.SqlClient.SqlParameter>();
+            string names = "";
+            string values = "";
+            string sets = "";
+            string checks = "";
+            foreach (string column in _columns)
+            {
+                string name = column.Split(' ')[0];
+                global::System.Data.SqlDbType type = ((global::System.Data.SqlDbType)(global::System.Enum.Parse(typeof(global::System.Data.SqlDbType), column.Split(' ')[1])));
+                names = (names + ", [" + name + "]");
+                values = (values + ", @" + name);
+                sets = (sets + ", [" + name + "] = @" + name);
+                insertParameters.Add(new global::System.Data.SqlClient.SqlParameter(("@" + name), type, 0, global::System.Data.ParameterDirection.Input, 0, 0, name, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+                updateParameters.Add(new global::System.Data.SqlClient.SqlParameter(("@" + name), type, 0, global::System.Data.ParameterDirection.Input, 0, 0, name, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+                // An image cannot be compared in a WHERE clause, so code has no original.
+                if ((type != global::System.Data.SqlDbType.Image))
+                {
+                    checks = (checks + " AND ((@IsNull_" + name + " = 1 AND [" + name + "] IS NULL) OR ([" + name + "] = @Original_" + name + "))");
+                    originals.Add(new global::System.Data.SqlClient.SqlParameter(("@IsNull_" + name), global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, name, global::System.Data.DataRowVersion.Original, true, null, "", "", ""));
+                    originals.Add(new global::System.Data.SqlClient.SqlParameter(("@Original_" + name), type, 0, global::System.Data.ParameterDirection.Input, 0, 0, name, global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+                }
+            }
+            updateParameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ide", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ide", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            updateParameters.AddRange(originals.ToArray());
+            updateParameters.Add(new global::System.Data.SqlClient.SqlParameter("@ide", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "ide", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            string refresh = ("SELECT ide" + names.Replace("[", "").Replace("]", "") + " FROM CodeUpdates WHERE (ide = ");
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = ("INSERT INTO [dbo].[CodeUpdates] (" + names.Substring(2) + ") VALUES (" + values.Substring(2) + ");\r\n" + refresh + "SCOPE_IDENTITY())");
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = ("UPDATE [dbo].[CodeUpdates] SET " + sets.Substring(2) + " WHERE (([ide] = @Original_ide)" + checks + ");\r\n" + refresh + "@ide)");
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection()
+        {
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
+            this._connection.ConnectionString = global::FocusViewer.Properties.Settings.Default.FocusConnectionString;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]

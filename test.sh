@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 dotnet build src
 dotnet build stubs/SqlServer
 dotnet build tests/FocusViewer.Tests
+dotnet build example
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll src/CodeUpdates.sql &
 server=$!
 trap 'kill $server' EXIT

@@ -58,8 +58,8 @@ sealed class Session(TcpClient client, SqliteConnection db, SemaphoreSlim gate)
                 {
                     case 0x12: PreLogin(reply); break;
                     case 0x10: Login(data, reply); break;
-                    case 0x01: Request(reply, () => Batch(data, reply)); break;
-                    case 0x03: Request(reply, () => Rpc(data, reply)); break;
+                    case 0x01: Request(() => Batch(data, reply)); break;
+                    case 0x03: Request(() => Rpc(data, reply)); break;
                     case 0x0E: Transaction(data, reply); break;
                     default: throw new InvalidDataException($"TDS message type {type:X2} is not served");
                 }
@@ -137,7 +137,7 @@ sealed class Session(TcpClient client, SqliteConnection db, SemaphoreSlim gate)
         reply.Done(0xFD, 0, 0, 0);
     }
 
-    void Request(Tds reply, Action run)
+    void Request(Action run)
     {
         bool hold = transaction == 0;
         if (hold)

@@ -91,8 +91,9 @@ namespace FocusViewer.FocusDataSetTableAdapters
             string checks = "";
             foreach (string column in _columns)
             {
-                string name = column.Split(' ')[0];
-                global::System.Data.SqlDbType type = ((global::System.Data.SqlDbType)(global::System.Enum.Parse(typeof(global::System.Data.SqlDbType), column.Split(' ')[1])));
+                string[] nameAndType = column.Split(' ');
+                string name = nameAndType[0];
+                global::System.Data.SqlDbType type = ((global::System.Data.SqlDbType)(global::System.Enum.Parse(typeof(global::System.Data.SqlDbType), nameAndType[1])));
                 names = (names + ", [" + name + "]");
                 values = (values + ", @" + name);
                 sets = (sets + ", [" + name + "] = @" + name);

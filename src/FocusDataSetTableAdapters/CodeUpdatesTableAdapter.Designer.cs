@@ -4,7 +4,6 @@ namespace FocusViewer.FocusDataSetTableAdapters
     using System.ComponentModel;
     using System.Data;
     using System.Data.SqlClient;
-    using System.Windows.Forms;
     
     
     /// <summary>
